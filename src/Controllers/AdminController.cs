@@ -1,0 +1,28 @@
+using MvcApplication1.Models;
+using System;
+using System.Web;
+using System.Web.Mvc;
+
+namespace MvcApplication1.Controllers
+{
+    public class AdminController : Controller
+    {
+        dbEntities5 dbe2 = new dbEntities5();
+        public ActionResult Index()
+        {
+            return View();
+        }
+        [HttpPost]
+        public ActionResult Students(student st)
+        {
+            dbe2.students.Add(st);
+
+            dbe2.SaveChanges();
+            return Redirect("~/Admin/index");
+        }
+        public ActionResult addStudent()
+        {
+            return View();
+        }
+    }
+}
