@@ -15,6 +15,7 @@ namespace MvcApplication1.Controllers
         [HttpPost]
         public ActionResult Students(student st)
         {
+            if ((string)Session["typeo"] != "admin") return Redirect("~/Home/login_signup");
             dbe2.students.Add(st);
 
             dbe2.SaveChanges();
