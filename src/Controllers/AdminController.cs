@@ -7,7 +7,7 @@ namespace MvcApplication1.Controllers
 {
     public class AdminController : Controller
     {
-        dbEntities5 dbe2 = new dbEntities5();
+        dbEntities5 db = new dbEntities5();
         public ActionResult Index()
         {
             return View();
@@ -16,9 +16,9 @@ namespace MvcApplication1.Controllers
         public ActionResult Students(student st)
         {
             if ((string)Session["typeo"] != "admin") return Redirect("~/Home/login_signup");
-            dbe2.students.Add(st);
+            db.students.Add(st);
 
-            dbe2.SaveChanges();
+            db.SaveChanges();
             return Redirect("~/Admin/index");
         }
         public ActionResult addStudent()

@@ -7,7 +7,7 @@ namespace MvcApplication1.Controllers
 {
     public class HomeController : Controller
     {   
-        dbEntities5 dbe1 = new dbEntities5();
+        dbEntities5 db = new dbEntities5();
         public ActionResult Index()
         {
             return View();
@@ -48,15 +48,15 @@ namespace MvcApplication1.Controllers
         {
             u2.type = "admin";
 
-            dbe1.users.Add(u2);
+            db.users.Add(u2);
 
-            dbe1.SaveChanges();
+            db.SaveChanges();
             return Redirect("~/Home/login_signup");
         }
         [HttpPost]
         public ActionResult login(string username1, string password1)
         {
-            var user = dbe1.users.Find(username1);
+            var user = db.users.Find(username1);
             if (user != null)
             {
                 if (password1 == user.password)
