@@ -44,11 +44,11 @@ namespace MvcApplication1.Controllers
             return Redirect("~/Home/index");
         }
         [HttpPost]
-        public ActionResult signup(user u2)
+        public ActionResult signup(user newUser)
         {
-            u2.type = "admin";
+            newUser.type = "admin";
 
-            db.users.Add(u2);
+            db.users.Add(newUser);
 
             db.SaveChanges();
             return Redirect("~/Home/login_signup");
